@@ -115,7 +115,7 @@ public class BLBehaviourLibraryCountryside
 	/// Reverse of InstantiateTree: each tree class maps back to the enum value that builds it. A
 	/// null tree or a tree from another library gives Unknown.
 	/// </summary>
-	public static TreeType Type(Behave.Runtime.Tree tree)
+	public static TreeType Type(Tree tree)
 	{
 		if (tree is BTBehaviourLibraryCountrysideC0T0)
 			return TreeType.COUNTRYSIDE_SheepDeath;
